@@ -43,7 +43,7 @@ public class GameplayPlayer : MonoBehaviour {
 
 	}
 	public void StopVehicle(){
-
+		GameStartManager.PlayerVehicle.GetComponent<RCC_CarControllerV3> ().applybrakeTillStop ();
 	}
 	void RemovePhysics() {
 		GetComponent<Rigidbody>().isKinematic=true;

@@ -40,7 +40,7 @@ public class RateMessage : MonoBehaviour {
 	public void RateUs(){
 		GoogleAnalytics.Client.SendEventHit( "Popup", "RateUs", "RateNow"  ,-1,false);
 		UserData.isRated = true;
-		Application.OpenURL("market://details?id=com.example.citytaxidriver3d");
+		Application.OpenURL(MetaData.ANDROID_RATEUS_LINK);
 		this.gameObject.SetActive(false);		
 		UserData.Instance.SaveData();
 	}

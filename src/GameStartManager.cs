@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class GameStartManager : MonoBehaviour {
+	public static GameObject PlayerVehicle;
+	public LevelsContainer levelsContainer;
+
+	void Start () {
+		LevelData[] levels = levelsContainer.levels;
+		for (int i = 0; i < levels.Length; i++) {
+			levels [i].gameObject.SetActive (i == UserData.currentLevel);
+		}
+		PlayerVehicle = GameObject.FindGameObjectWithTag ("Player");
+		PlayerVehicle.transform.position = levels [UserData.currentLevel].VehicleStartPosition.position;
+		GameObject.Find ("detination").GetComponent<MapHandler> ().setTarget (levels [UserData.currentLevel].getCurrentStand ().transform);
+	}
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class LevelsContainer : MonoBehaviour {
+	public LevelData[] levels;
+}
