@@ -9,8 +9,9 @@ public class GameStartManager : MonoBehaviour {
 		for (int i = 0; i < levels.Length; i++) {
 			levels [i].gameObject.SetActive (i == UserData.currentLevel);
 		}
+		LevelData level = levels [UserData.currentLevel];
 		PlayerVehicle = GameObject.FindGameObjectWithTag ("Player");
-		PlayerVehicle.transform.position = levels [UserData.currentLevel].VehicleStartPosition.position;
-		GameObject.Find ("detination").GetComponent<MapHandler> ().setTarget (levels [UserData.currentLevel].getCurrentStand ().transform);
+		PlayerVehicle.transform.position = level.VehicleStartPosition.position;
+		GameObject.Find ("detination").GetComponent<MapHandler> ().setTarget (level.getCurrentStand ().transform);
 	}
 }
