@@ -97,8 +97,7 @@ public class Program {
 		string[] now = { "car at " + car.transform.position, "velocity " + car.GetComponent<Rigidbody> ().velocity, "control " + car.GetComponent<RCC_CarControllerV3> ().canControl,
 			"engine muted " + car.GetComponent<GameplayPlayer> ().Audio.GetComponent<AudioSource> ().mute, "stands shown " + stand.activeSelf + "/" + parking.activeSelf,
 			"marker at " + marker.transform.position, "passenger at " + passenger.transform.position, "passenger shown " + passenger.activeSelf, "arrow shown " + passenger.GetComponent<PersonControllerTaxi> ().arrow.activeSelf,
-			 "level complete " + panel.activeSelf,
-			"stars " + PlayerPrefs.GetInt ("Level0Stars"), "popup " + popup.activeSelf, "step1 " + rate.step1.activeSelf, "step2 " + rate.step2.activeSelf, "rated " + UserData.isRated };
+			"level complete " + panel.activeSelf, "stars " + PlayerPrefs.GetInt ("Level0Stars"), "popup " + popup.activeSelf, "step1 " + rate.step1.activeSelf, "step2 " + rate.step2.activeSelf, "rated " + UserData.isRated };
 		Console.WriteLine (step + ": " + string.Join (", ", now.Where ((item, i) => i >= last.Length || item != last [i])));
 		last = now;
 	}
