@@ -5,7 +5,7 @@ using Xunit;
 using static Program;
 
 // One class: the tests share the scene and user data, so they run one at a time.
-public class JobTests {
+public class GameTests {
 	static RCC_CarControllerV3 Play () {
 		BuildScene ();
 		Send ("Start");
